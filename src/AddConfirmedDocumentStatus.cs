@@ -1,6 +1,5 @@
 namespace Migrations.SqlServer.Data.Migrations;
 
-using Data.Entities;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -12,4 +11,5 @@ using Shared.Data.DbContexts;
 [Migration("20250616151716_AddConfirmedDocumentStatus")]
 public partial class AddConfirmedDocumentStatus : Migration
 {
+    protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.InsertData("DocumentStatuses", "Name", "nvarchar(max)", value: "Confirmed");
 }

@@ -12,4 +12,9 @@ namespace Migrations.SqlServer.Data.Migrations
     [DbContext(typeof(AppDbContext))]
     [Migration("20250612104256_AddPackSpecMaterialTypeToPackSpecMaterial")]
     public partial class AddPackSpecMaterialTypeToPackSpecMaterial : Migration;
+
+    public partial class AddPackSpecMaterialTypeToPackSpecMaterial
+    {
+        protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.AddColumn<int>("PackSpecMaterialType", "PackSpecMaterials", defaultValue: 0);
+    }
 }

@@ -16,4 +16,10 @@ public partial class AddPackSpecTables : Migration
     public AddPackSpecTables()
     {
     }
+
+    protected override void Up(MigrationBuilder migrationBuilder)
+    {
+        migrationBuilder.CreateTable("PackSpecs", table => new { Id = table.Column<int>().Annotation("SqlServer:Identity", "1, 1"), Name = table.Column<string>(), Quantity = table.Column<int>() }, constraints: table => table.PrimaryKey("PK_PackSpecs", x => x.Id));
+        migrationBuilder.CreateTable("PackSpecMaterials", table => new { Id = table.Column<int>().Annotation("SqlServer:Identity", "1, 1"), PackSpecId = table.Column<int>() }, constraints: table => table.PrimaryKey("PK_PackSpecMaterials", x => x.Id));
+    }
 }

@@ -11,5 +11,10 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250603141721_MigratePackSpecsToPackSpecLevel")]
     public partial class MigratePackSpecsToPackSpecLevel : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.Sql("INSERT INTO PackSpecLevels (PackSpecId, [Level], Quantity) SELECT Id, 1, Quantity FROM PackSpecs;");
+            migrationBuilder.DropColumn("Quantity", "PackSpecs");
+        }
     }
 }

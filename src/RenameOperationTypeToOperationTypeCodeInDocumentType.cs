@@ -11,5 +11,6 @@ namespace Migrations.SqlServer.Data.Migrations
     [Migration("20250616171500_RenameOperationTypeToOperationTypeCodeInDocumentType")]
     public partial class RenameOperationTypeToOperationTypeCodeInDocumentType : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.RenameColumn("OperationType", "DocumentTypes", "OperationTypeCode");
     }
 }
