@@ -11,9 +11,7 @@ namespace Migrations.SqlServer.Data.Migrations
 {
     [DbContext(typeof(AppDbContext))]
     [Migration("20250612104256_AddPackSpecMaterialTypeToPackSpecMaterial")]
-    public partial class AddPackSpecMaterialTypeToPackSpecMaterial : Migration;
-
-    public partial class AddPackSpecMaterialTypeToPackSpecMaterial
+    public partial class AddPackSpecMaterialTypeToPackSpecMaterial : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.AddColumn<int>("PackSpecMaterialType", "PackSpecMaterials", defaultValue: 0);
     }
