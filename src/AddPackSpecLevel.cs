@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Migrations.SqlServer;
 using Shared.Data.DbContexts;
 #nullable disable
 namespace Migrations.SqlServer.Data.Migrations;
@@ -10,8 +9,7 @@ namespace Migrations.SqlServer.Data.Migrations;
 public partial class AddPackSpecLevel : Migration
 {
     /// <inheritdoc />
-    public AddPackSpecLevel(
-    )
+    public AddPackSpecLevel()
     { }
 
     protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.CreateTable("PackSpecLevels", table => new { Id = table.Column<int>().Annotation("SqlServer:Identity", "1, 1"), PackSpecId = table.Column<int>(), Level = table.Column<int>(), Quantity = table.Column<int>() }, constraints: table => table.PrimaryKey("PK_PackSpecLevels", x => x.Id));
